@@ -1,0 +1,20 @@
+namespace IconViewer
+{
+    using System;
+    using System.Windows.Forms;
+
+    static class Program
+    {
+        /// <summary>
+        /// Windows Forms needs a single-threaded apartment for dialogs and the clipboard.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            // This must run before any window is created.
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new IconViewer.Forms.MainForm());
+        }
+    }
+}
