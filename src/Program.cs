@@ -12,8 +12,9 @@ namespace IconViewer
         static void Main()
         {
             Application.EnableVisualStyles();
-            // This must run before any window is created.
-            Application.SetCompatibleTextRenderingDefault(false);
+            // This must run before any window is created. GDI+ text: under Mono, GDI text leaves the
+            // bordered AutoSize labels (current folder, file name, size) empty.
+            Application.SetCompatibleTextRenderingDefault(true);
             Application.Run(new IconViewer.Forms.MainForm());
         }
     }

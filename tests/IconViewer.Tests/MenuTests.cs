@@ -1,0 +1,98 @@
+namespace IconViewer.Tests
+{
+    using System.Drawing;
+    using System.IO;
+    using System.Linq;
+    using System.Net;
+    using System.Text;
+    using System.Threading;
+    using System.Windows.Forms;
+    using Xunit;
+
+    public class MenuTests : FormTest
+    {
+        [Fact]
+        public void Export_SavesTheViewWithItsThumbnailsAsBitmap()
+        {
+            for (int i = 0; i < 12; i++)
+                Picture("p" + i + ".png", 32, Color.Red);
+            string file = Path.Combine(Dir, "view.bmp");
+            Start();
+            PictureBox first = Thumbnails()[0];
+
+            Answers answers = new Answers(Answers.SaveAs(Item<SaveFileDialog>("saveFileDialog1"), file), Answers.No);
+            Item<ToolStripMenuItem>("alsBitmapExtrahierenToolStripMenuItem").PerformClick();
+
+            Assert.StartsWith("Datei öffnen?", answers.Seen.Last());
+            using (Bitmap view = new Bitmap(file))
+                Assert.Equal(Color.Red.ToArgb(), view.GetPixel(first.Left + first.Width / 2, first.Top + first.Height / 2).ToArgb());
+        }
+
+        [Fact]
+        public void Export_WithoutThumbnailsIsNotPossible()
+        {
+            Start();
+            Answers answers = new Answers(Answers.Ok);
+
+            Item<ToolStripMenuItem>("alsBitmapExtrahierenToolStripMenuItem").PerformClick();
+
+            Assert.Equal(new[] { "Nicht möglich!: Keine Miniaturansichten vorhanden.." }, answers.Seen);
+        }
+
+        [Fact]
+        public void About_ShowsNameVersionAndBuildDate()
+        {
+            Start();
+            Answers answers = new Answers(Answers.Ok);
+
+            Item<ToolStripMenuItem>("überIconViewerToolStripMenuItem").PerformClick();
+
+            Assert.StartsWith("Über Icon Viewer: ", answers.Seen.Single());
+            Assert.Contains("Icon Viewer\nVersion 1.0.0.0\nErstellt am 14.12.2026", answers.Seen.Single());
+        }
+
+        [Fact]
+        public void BugReport_ShowsTheMailNamingProgramAndVersion()
+        {
+            Start();
+            Answers answers = new Answers(Answers.Ok);
+
+            Item<ToolStripMenuItem>("einenBugMeldenToolStripMenuItem").PerformClick();
+
+            Assert.Contains("Betreff: Fehlerbericht zu Icon Viewer 1.0.0.0", answers.Seen.Single());
+        }
+
+        [Fact]
+        public void UpdateCheck_NamesTheNewerVersionThatTheUpdateAddressServes()
+        {
+            using (HttpListener server = new HttpListener())
+            {
+                server.Prefixes.Add("http://localhost:8765/");
+                server.Start();
+                new Thread(() =>
+                {
+                    HttpListenerContext context = server.GetContext();
+                    byte[] body = Encoding.ASCII.GetBytes("1.2.0.0\n");
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }).Start();
+                Start();
+                Answers answers = new Answers(Answers.Ok);
+
+                Item<ToolStripMenuItem>("nachUpdatesSuchenToolStripMenuItem").PerformClick();
+
+                Assert.Contains("Eine neuere Version von Icon Viewer ist verfügbar: 1.2.0.0 (installiert: 1.0.0.0)", answers.Seen.Single());
+            }
+        }
+
+        [Fact]
+        public void SilentUpdateCheck_AtStartStaysQuietWhenNoAddressAnswers()
+        {
+            Start(autoUpdate: true);
+            Wait(2500);
+
+            Assert.False(Item<System.Windows.Forms.Timer>("tupdate").Enabled);
+            Assert.Equal(new[] { Form }, OpenForms());
+        }
+    }
+}
