@@ -595,10 +595,10 @@ namespace IconViewer.Forms
                 {
                     // da current-Verzeichnis an sich auf "\\" endet, wird er mit um "1" abgekürzt.
                     temp = _CurrentDirectory.Substring(0, _CurrentDirectory.Length - 1);
-                    // in diesem gekürzten String wird nun der letzte "\\" (oder "/") gesucht.
+                    // in diesem gekürzten String wird nun der letzte "\\" (unter Mono auch "/") gesucht.
                     // Somit kürzt man den string um das letzte Element noch 
                     // einmal ein - Nu is gut :)
-                    temp = temp.Substring(0, temp.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
+                    temp = temp.Substring(0, temp.LastIndexOfAny(new char[] { '\\', '/' })) + "\\";
                 }
                 else // einen tiefer gehen. den String aufbereiten & anhängen
                     temp = _CurrentDirectory.TrimEnd(new char[] { '\\' }) + "\\" + dir.Substring(1, dir.Length - 2) + "\\";

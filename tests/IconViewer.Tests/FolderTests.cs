@@ -14,11 +14,6 @@ namespace IconViewer.Tests
             return Get<ListBox>("lbSubDirs").Items.Cast<object>().Select(i => i.ToString()).ToArray();
         }
 
-        private string[] Names()
-        {
-            return Thumbnails().Select(p => Path.GetFileName((string)p.Tag)).OrderBy(n => n).ToArray();
-        }
-
         private void Open(string entry, string method, EventArgs e)
         {
             ListBox list = Get<ListBox>("lbSubDirs");
@@ -60,7 +55,7 @@ namespace IconViewer.Tests
         }
 
         [Fact]
-        public void FolderList_GoesDownWithReturnAndUpWithDoubleClickPastTheStartFolder()
+        public void FolderList_GoesDownWithReturnAndUpWithDoubleClickToTheRoot()
         {
             Picture("top.png", 32, Color.Red);
             Picture("a/a.png", 32, Color.Red);
@@ -77,9 +72,19 @@ namespace IconViewer.Tests
             Assert.Contains("[sub]", SubDirs());
 
             Open("[..]", "OnDoubleClick", EventArgs.Empty);
-            Assert.Equal(Dir, CurrentDirectory().TrimEnd('/', '\\'));
+            Assert.Equal(Dir + "\\", CurrentDirectory());
             Assert.Equal(new[] { "top.png" }, Names());
             Assert.Equal(new[] { "[..]", "[a]" }, SubDirs());
+
+            Open("[a]", "OnKeyUp", new KeyEventArgs(Keys.Return));
+            Assert.Equal(new[] { "a.png" }, Names());
+
+            while (SubDirs().Contains("[..]"))
+                Open("[..]", "OnDoubleClick", EventArgs.Empty);
+            Assert.Equal("\\", CurrentDirectory());
+            string top = Dir.Split('/')[1];
+            Open("[" + top + "]", "OnKeyUp", new KeyEventArgs(Keys.Return));
+            Assert.Equal("\\" + top + "\\", CurrentDirectory());
         }
 
         [Fact]

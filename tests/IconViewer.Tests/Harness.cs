@@ -9,6 +9,7 @@ namespace IconViewer.Tests
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.IO;
+    using System.Linq;
     using System.Reflection;
     using System.Threading;
     using System.Windows.Forms;
@@ -156,6 +157,12 @@ namespace IconViewer.Tests
         protected List<PictureBox> Thumbnails()
         {
             return (List<PictureBox>)Field(Form, "_Pictureboxes");
+        }
+
+        /// <summary>The file names of the thumbnails, sorted.</summary>
+        protected string[] Names()
+        {
+            return Thumbnails().Select(p => Path.GetFileName((string)p.Tag)).OrderBy(n => n).ToArray();
         }
 
         protected string CurrentDirectory()

@@ -71,11 +71,18 @@ namespace IconViewer.Tests
                 server.Start();
                 new Thread(() =>
                 {
-                    HttpListenerContext context = server.GetContext();
-                    byte[] body = Encoding.ASCII.GetBytes("1.2.0.0\n");
-                    context.Response.OutputStream.Write(body, 0, body.Length);
-                    context.Response.Close();
-                }).Start();
+                    try
+                    {
+                        HttpListenerContext context = server.GetContext();
+                        byte[] body = Encoding.ASCII.GetBytes("1.2.0.0\n");
+                        context.Response.OutputStream.Write(body, 0, body.Length);
+                        context.Response.Close();
+                    }
+                    catch (HttpListenerException)
+                    {
+                        // the test ended before the program asked
+                    }
+                }) { IsBackground = true }.Start();
                 Start();
                 Answers answers = new Answers(Answers.Ok);
 

@@ -9,11 +9,6 @@ namespace IconViewer.Tests
 
     public class OptionTests : FormTest
     {
-        private string[] Names()
-        {
-            return Thumbnails().Select(p => Path.GetFileName((string)p.Tag)).OrderBy(n => n).ToArray();
-        }
-
         private void Change(Action change)
         {
             change();
