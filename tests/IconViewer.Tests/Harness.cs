@@ -40,6 +40,8 @@ namespace IconViewer.Tests
             RemoveSettings();
             Directory.CreateDirectory(Dir);
             Environment.CurrentDirectory = Dir;
+            _Guard.Interval = 3000;
+            _Guard.Tick += closeForgottenDialogs;
         }
 
         public void Dispose()
@@ -92,8 +94,6 @@ namespace IconViewer.Tests
         /// </summary>
         protected MainForm Start(bool autoUpdate = false)
         {
-            _Guard.Interval = 3000;
-            _Guard.Tick += closeForgottenDialogs;
             _Guard.Start();
             Form = new MainForm();
             Form.Show();

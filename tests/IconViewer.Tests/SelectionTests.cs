@@ -26,7 +26,7 @@ namespace IconViewer.Tests
 
         private void Key(Keys key)
         {
-            Raise(Thumbnails().First(p => NameOf(Thumbnails().IndexOf(p)) == Selected()), "OnKeyDown", new KeyEventArgs(key));
+            Raise(Item<PictureBox>("_LastClickedPicturebox"), "OnKeyDown", new KeyEventArgs(key));
         }
 
         [Fact]
