@@ -1212,7 +1212,7 @@ namespace IconViewer.Forms
         private void alsBitmapExtrahierenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This guard also keeps the row calculation below from dividing by zero.
-            if (currentNumberOfIconsPerLine < 1 || _Pictureboxes.Count < 1)
+            if (currentNumberOfIconsPerLine < 2 || _Pictureboxes.Count < 1)
             {
                 MessageBox.Show("Keine Miniaturansichten vorhanden..", "Nicht möglich!");
                 return;
@@ -1222,10 +1222,11 @@ namespace IconViewer.Forms
             {
                 int sH = panelPictureBoxes.Height;
 
-                // The panel is temporarily made tall enough to hold all rows for the capture. For
-                // example, 30 boxes, 6 per line and a height of 40 give 40 * 1.5 * 5 = 300. The
-                // row count uses integer division, so a partly filled last row is not counted.
-                panelPictureBoxes.Height = (int)( _Pictureboxes[0].Height*1.5* (_Pictureboxes.Count / currentNumberOfIconsPerLine));
+                // The panel is temporarily made tall enough to hold all rows for the capture. The
+                // stored count includes the box that wraps, so a row holds one less. For example,
+                // 27 boxes, 6 per line (stored 7) and a height of 40 give 40 * 1.5 * 5 = 300, the
+                // partly filled last row included.
+                panelPictureBoxes.Height = (int)( _Pictureboxes[0].Height*1.5* Math.Ceiling(_Pictureboxes.Count / (currentNumberOfIconsPerLine - 1.0)));
 
                 MSUtils.Screenshot.Capture.saveScreenshotToFile(panelPictureBoxes, saveFileDialog1.FileName);
                 // The original height is restored after the capture so the on-screen layout does

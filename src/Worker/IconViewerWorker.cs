@@ -56,6 +56,10 @@ namespace IconViewer.Worker
                 this.addPictureBoxesRecursive(_Directory);
             }
 
+            // A load that never wrapped stores its count here, in the same sense as at a wrap.
+            if (this._PosTop == 0)
+                this._MainForm.CurrentNumberOfIconsPerLine = this._IconsInCurrentLine + 1;
+
             _MainForm.CommitFinish();
         }
 

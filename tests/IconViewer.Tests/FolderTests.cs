@@ -14,14 +14,6 @@ namespace IconViewer.Tests
             return Get<ListBox>("lbSubDirs").Items.Cast<object>().Select(i => i.ToString()).ToArray();
         }
 
-        private void Open(string entry, string method, EventArgs e)
-        {
-            ListBox list = Get<ListBox>("lbSubDirs");
-            list.SelectedItem = entry;
-            Raise(list, method, e);
-            WaitLoaded();
-        }
-
         [Fact]
         public void ChooseFolder_ShowsItCutTo85CharactersAndReopensItFromTheRecentList()
         {

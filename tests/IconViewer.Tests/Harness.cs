@@ -108,6 +108,15 @@ namespace IconViewer.Tests
             Pump(() => Get<Label>("labelOverallFileCount").Text.Contains("Dateien geladen"), 20000);
         }
 
+        /// <summary>Opens an entry of the folder list as the user does and waits for its load.</summary>
+        protected void Open(string entry, string method, EventArgs e)
+        {
+            ListBox list = Get<ListBox>("lbSubDirs");
+            list.SelectedItem = entry;
+            Raise(list, method, e);
+            WaitLoaded();
+        }
+
         protected string Picture(string name, int size, Color color)
         {
             string path = Path.Combine(Dir, name);

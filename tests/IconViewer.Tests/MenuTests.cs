@@ -1,5 +1,6 @@
 namespace IconViewer.Tests
 {
+    using System;
     using System.Drawing;
     using System.IO;
     using System.Linq;
@@ -14,18 +15,30 @@ namespace IconViewer.Tests
         [Fact]
         public void Export_SavesTheViewWithItsThumbnailsAsBitmap()
         {
-            for (int i = 0; i < 12; i++)
+            // the start folder's 3 stay in one row; the 9 above fill a row of 8 and start the next
+            for (int i = 0; i < 3; i++)
+                Picture("one/q" + i + ".png", 32, Color.Blue);
+            for (int i = 0; i < 9; i++)
                 Picture("p" + i + ".png", 32, Color.Red);
-            string file = Path.Combine(Dir, "view.bmp");
+            Environment.CurrentDirectory = Path.Combine(Dir, "one");
             Start();
-            PictureBox first = Thumbnails()[0];
+            Assert.Equal(Thumbnails().First().Top, Thumbnails().Last().Top);
+            ExportShows(Thumbnails().Last(), Color.Blue);
 
+            Open("[..]", "OnDoubleClick", EventArgs.Empty);
+            Assert.NotEqual(Thumbnails().First().Top, Thumbnails().Last().Top);
+            ExportShows(Thumbnails().Last(), Color.Red);
+        }
+
+        private void ExportShows(PictureBox thumbnail, Color color)
+        {
+            string file = Path.Combine(Dir, "view" + color.Name + ".bmp");
             Answers answers = new Answers(Answers.SaveAs(Item<SaveFileDialog>("saveFileDialog1"), file), Answers.No);
             Item<ToolStripMenuItem>("alsBitmapExtrahierenToolStripMenuItem").PerformClick();
 
             Assert.StartsWith("Datei öffnen?", answers.Seen.Last());
             using (Bitmap view = new Bitmap(file))
-                Assert.Equal(Color.Red.ToArgb(), view.GetPixel(first.Left + first.Width / 2, first.Top + first.Height / 2).ToArgb());
+                Assert.Equal(color.ToArgb(), view.GetPixel(thumbnail.Left + thumbnail.Width / 2, thumbnail.Top + thumbnail.Height / 2).ToArgb());
         }
 
         [Fact]
