@@ -53,11 +53,12 @@ namespace IconViewer
             {
                 try
                 {
-                    UpdateForm uf = new UpdateForm(dlp, 700, 400, true, true, true, false, 1000);
-
-                    // This blocks the caller until the dialog closes, and only
-                    // DownloadParamsNullException is caught.
-                    uf.ShowDialog();
+                    using (UpdateForm uf = new UpdateForm(dlp, 700, 400, true, true, true, false, 1000))
+                    {
+                        // This blocks the caller until the dialog closes, and only
+                        // DownloadParamsNullException is caught.
+                        uf.ShowDialog();
+                    }
                 }
                 catch (DownloadParamsNullException e)
                 {                    

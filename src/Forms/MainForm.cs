@@ -245,11 +245,6 @@ namespace IconViewer.Forms
                 MessageBox.Show(e.Message);
             }
             displayCurrentFolderNameCropped();
-
-            // Selects the first picture, if there is one, so that the index, name and size labels
-            // are filled.
-            if (_Pictureboxes.Count > 0)
-                this.clickPicturebox(_Pictureboxes[0], null);
         }
 
         /// <summary>
@@ -381,29 +376,29 @@ namespace IconViewer.Forms
             try
             {
                 // Loading a .ico file as an Image can fail. In that case the size is taken from
-                // the associated icon instead. If both fail, the size label keeps its old text.
+                // the associated icon instead. If both fail, the catch below shows "? x ?".
                 if (filename.EndsWith("ico"))
                 {
                     try
                     {
-                        Image imgICO = Image.FromFile(filename);
-                        lSelPicSize.Text = string.Format("{0}x{1}", imgICO.Width, imgICO.Height);
+                        using (Image imgICO = Image.FromFile(filename))
+                            lSelPicSize.Text = string.Format("{0}x{1}", imgICO.Width, imgICO.Height);
                     }
                     catch (Exception)
                     {
                         try
                         {
-                            Icon icoICO = Icon.ExtractAssociatedIcon(filename);
-                            lSelPicSize.Text = string.Format("{0}x{1}", icoICO.Width, icoICO.Height);
+                            using (Icon icoICO = Icon.ExtractAssociatedIcon(filename))
+                                lSelPicSize.Text = string.Format("{0}x{1}", icoICO.Width, icoICO.Height);
                         }
                         catch (Exception)
-                        {}
+                        { throw; }
                     }
                 }
                 else
                 {
-                    Image img = Image.FromFile(filename);
-                    lSelPicSize.Text = string.Format("{0}x{1}", img.Width, img.Height);
+                    using (Image img = Image.FromFile(filename))
+                        lSelPicSize.Text = string.Format("{0}x{1}", img.Width, img.Height);
                 }
             }
             catch (Exception)
@@ -525,8 +520,8 @@ namespace IconViewer.Forms
                 // gibt der User die eigene Datei als Ziel an?
                 FileInfo fiToSave = new FileInfo(saveDialog.FileName);
                 // Copying a file onto itself is refused, because the delete below would otherwise
-                // remove the source file.
-                if (fiToSave.FullName.Equals(fileFrom))
+                // remove the source file. Windows paths ignore letter case.
+                if (fiToSave.FullName.Equals(fileFrom, Path.DirectorySeparatorChar == '\\' ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal))
                 {
                     MessageBox.Show("Die Datei liegt bereits am gewählten Ort. \nErsetzen nicht möglich.", "Fehler:");
                     return;
@@ -1038,6 +1033,7 @@ namespace IconViewer.Forms
             if (this.buttonCancelSearch.InvokeRequired)
             {
                 this.buttonCancelSearch.Invoke(new CommitFinishHander(CommitFinish));
+                return;
             }
             else
             {
@@ -1046,6 +1042,11 @@ namespace IconViewer.Forms
             labelPercentdageDone.Text = string.Format("100 % fertig");
             labelOverallFileCount.Text = string.Format("{0} von {1} Dateien geladen.", _Pictureboxes.Count, overallPictureCount);
             progressBarPercentageDone.Value = 100;
+
+            // Selects the first picture, if there is one, so that the index, name and size labels
+            // are filled.
+            if (_Pictureboxes.Count > 0)
+                this.clickPicturebox(_Pictureboxes[0], null);
 
 
         }

@@ -100,16 +100,16 @@ namespace IconViewer.Worker
                         if (_UseMaxSize || _UseMinSize)
                         {
                             // This is a case-sensitive suffix test, so ".ICO" files take the Image
-                            // path.
+                            // path. An icon is measured from its own file.
                             if (fileInfo.FullName.EndsWith("ico"))
                             {
-                                var icon = System.Drawing.Icon.ExtractAssociatedIcon(fileInfo.FullName);
-                                this.testSizeAndAddFile(icon.Height, icon.Width, fileInfo);
+                                using (var icon = new System.Drawing.Icon(fileInfo.FullName))
+                                    this.testSizeAndAddFile(icon.Height, icon.Width, fileInfo);
                             }
                             else
                             {
-                                var img = System.Drawing.Image.FromFile(fileInfo.FullName);
-                                this.testSizeAndAddFile(img.Height, img.Width, fileInfo);
+                                using (var img = System.Drawing.Image.FromFile(fileInfo.FullName))
+                                    this.testSizeAndAddFile(img.Height, img.Width, fileInfo);
                             }
                         }
                         else
@@ -128,29 +128,32 @@ namespace IconViewer.Worker
         {
             var pb = new System.Windows.Forms.PictureBox();
             // Icons are first scaled like other images. If loading fails, the associated icon is
-            // shown at its own size, unscaled.
+            // shown at its own size, unscaled. If that fails too, the caller's catch skips the file.
             if (fInfo.FullName.EndsWith("ico"))
             {
                 try
                 {
-                    pb.Image = new System.Drawing.Bitmap(System.Drawing.Image.FromFile(fInfo.FullName), new System.Drawing.Size(this._DisplaySize, this._DisplaySize));
+                    using (var source = System.Drawing.Image.FromFile(fInfo.FullName))
+                        pb.Image = new System.Drawing.Bitmap(source, new System.Drawing.Size(this._DisplaySize, this._DisplaySize));
                 }
                 catch (Exception)
                 {
                     try
                     {
-                        var iconImg = System.Drawing.Icon.ExtractAssociatedIcon(fInfo.FullName);
-                        pb.Image = iconImg.ToBitmap();
+                        using (var iconImg = System.Drawing.Icon.ExtractAssociatedIcon(fInfo.FullName))
+                            pb.Image = iconImg.ToBitmap();
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                 }
             }
             else
             {
                 // A failure here reaches the caller's catch, so no box is added for the file.
-                pb.Image = new System.Drawing.Bitmap(System.Drawing.Image.FromFile(fInfo.FullName), new System.Drawing.Size(this._DisplaySize, this._DisplaySize));
+                using (var source = System.Drawing.Image.FromFile(fInfo.FullName))
+                    pb.Image = new System.Drawing.Bitmap(source, new System.Drawing.Size(this._DisplaySize, this._DisplaySize));
             }
 
             // This must run before Size and Padding are set, because nextPosition recomputes
@@ -169,8 +172,15 @@ namespace IconViewer.Worker
             var subDirs = dirInfo.GetDirectories();
             foreach (var directory in subDirs)
             {
-                this.addPictureBoxes(directory);
-                this.addPictureBoxesRecursive(directory);
+                // A subfolder that cannot be read is skipped, like a file, and the scan goes on.
+                try
+                {
+                    this.addPictureBoxes(directory);
+                    this.addPictureBoxesRecursive(directory);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 

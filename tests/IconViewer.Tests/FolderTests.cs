@@ -4,6 +4,7 @@ namespace IconViewer.Tests
     using System.Drawing;
     using System.IO;
     using System.Linq;
+    using System.Runtime.InteropServices;
     using System.Windows.Forms;
     using Xunit;
 
@@ -79,17 +80,35 @@ namespace IconViewer.Tests
             Assert.Equal("\\" + top + "\\", CurrentDirectory());
         }
 
+        [DllImport("libc")]
+        private static extern int chmod(string path, int mode);
+
+        [DllImport("libc")]
+        private static extern int setfsuid(int uid);
+
         [Fact]
-        public void Subfolders_AddThePicturesOfAllSubfolders()
+        public void Subfolders_AddThePicturesOfAllSubfoldersThatCanBeRead()
         {
             Picture("a.png", 32, Color.Red);
             Picture("sub/b.png", 32, Color.Red);
             Picture("sub/deep/c.png", 32, Color.Red);
+            string locked = Path.GetDirectoryName(Picture("sub/locked/d.png", 32, Color.Red));
+            chmod(locked, 0);
             Start();
             Assert.Equal(new[] { "a.png" }, Names());
 
-            Get<CheckBox>("cbAllSubdirs").Checked = true;
-            WaitLoaded();
+            // root reads every folder, so the load gets an ordinary user's file rights
+            setfsuid(65534);
+            try
+            {
+                Get<CheckBox>("cbAllSubdirs").Checked = true;
+                WaitLoaded();
+            }
+            finally
+            {
+                setfsuid(0);
+                chmod(locked, Convert.ToInt32("755", 8));
+            }
 
             Assert.Equal(new[] { "a.png", "b.png", "c.png" }, Names());
             Assert.Equal("3 von 3 Dateien geladen.", Get<Label>("labelOverallFileCount").Text);

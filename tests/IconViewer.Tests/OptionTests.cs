@@ -49,15 +49,16 @@ namespace IconViewer.Tests
             Picture("32.png", 32, Color.Red);
             Picture("64.png", 64, Color.Red);
             Picture("128.png", 128, Color.Red);
+            Picture("16.ico", 16, Color.Red);
             Start();
-            Assert.Equal(4, Thumbnails().Count);
+            Assert.Equal(5, Thumbnails().Count);
 
             Change(() => Get<ComboBox>("cbMinSize").SelectedItem = "32x32");
             Assert.Equal(new[] { "128.png", "32.png", "64.png" }, Names());
 
             Change(() => Get<CheckBox>("cbUseMinSize").Checked = false);
             Change(() => Get<ComboBox>("cbMaxSize").SelectedItem = "64x64");
-            Assert.Equal(new[] { "16.png", "32.png", "64.png" }, Names());
+            Assert.Equal(new[] { "16.ico", "16.png", "32.png", "64.png" }, Names());
         }
 
         [Fact]

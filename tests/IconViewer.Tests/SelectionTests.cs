@@ -108,11 +108,10 @@ namespace IconViewer.Tests
             TextBox search = Get<TextBox>("textBoxSeach");
             search.Text = "APFEL";
 
+            // the load selects the first picture, and the search starts after it
             Get<Button>("bSearch").PerformClick();
-            Assert.Equal("Apfel.bmp", Selected());
-            Raise(search, "OnKeyDown", new KeyEventArgs(Keys.Return));
             Assert.Equal("apfelkuchen.png", Selected());
-            Get<Button>("bSearch").PerformClick();
+            Raise(search, "OnKeyDown", new KeyEventArgs(Keys.Return));
             Assert.Equal("Apfel.bmp", Selected());
             Raise(search, "OnKeyDown", new KeyEventArgs(Keys.Return | Keys.Shift));
             Assert.Equal("apfelkuchen.png", Selected());
@@ -134,7 +133,7 @@ namespace IconViewer.Tests
             Wait(500);
 
             Assert.Equal(new[] { "Keine Treffer: Keine Treffer gefunden." }, answers.Seen);
-            Assert.Equal("", Get<Label>("lSelPicIndex").Text);
+            Assert.Equal("Datei 1 von 1", Get<Label>("lSelPicIndex").Text);
         }
     }
 }
