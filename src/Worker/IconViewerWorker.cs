@@ -27,12 +27,12 @@ namespace IconViewer.Worker
 
         private int _PictureBoxSpacing = 5;
 
-        public IconViewerWorker(MainForm mainform, int panelWidth, DirectoryInfo direcotry, bool searchInSuddirs, List<string> filetypes, bool useMaxSize, int maxSize, bool useMinSize, int minSize, int displaySize)
+        public IconViewerWorker(MainForm mainform, int panelWidth, DirectoryInfo directory, bool searchInSubdirs, List<string> filetypes, bool useMaxSize, int maxSize, bool useMinSize, int minSize, int displaySize)
         {
             this._MainForm = mainform;
             this._PanelWidth = panelWidth;
-            this._Directory = direcotry;
-            this._SearchInSubdirs = searchInSuddirs;
+            this._Directory = directory;
+            this._SearchInSubdirs = searchInSubdirs;
             this._FileTypes = filetypes;
             this._UseMaxSize = useMaxSize;
             this._MaxSize = maxSize;
@@ -138,15 +138,8 @@ namespace IconViewer.Worker
                 }
                 catch (Exception)
                 {
-                    try
-                    {
-                        using (var iconImg = System.Drawing.Icon.ExtractAssociatedIcon(fInfo.FullName))
-                            pb.Image = iconImg.ToBitmap();
-                    }
-                    catch (Exception)
-                    {
-                        throw;
-                    }
+                    using (var iconImg = System.Drawing.Icon.ExtractAssociatedIcon(fInfo.FullName))
+                        pb.Image = iconImg.ToBitmap();
                 }
             }
             else
@@ -188,15 +181,15 @@ namespace IconViewer.Worker
         {
             // Spacing follows the display size, e.g. 48 / 9 = 5, so each slot is 48 + 4*5 = 68 px
             // wide.
-            _PictureBoxSpacing = (this._DisplaySize / 9);
+            _PictureBoxSpacing = (this._DisplaySize / MainForm.SPACING_PERCENTAGE_OF_ICONSIZE);
 
             this._IconsInCurrentLine++;
 
-            System.Drawing.Point fres;
+            System.Drawing.Point position;
 
             // With 48 px thumbnails and a 300 px panel, 4*68 + 10 = 282 fits within 290, but 5*68
             // + 10 = 350 does not. The fifth box therefore wraps to a new row.
-            if (this._IconsInCurrentLine * (this._DisplaySize + 4 * _PictureBoxSpacing) + 2 * _PictureBoxSpacing > this._PanelWidth - 10)
+            if (this._IconsInCurrentLine * (this._DisplaySize + 4 * _PictureBoxSpacing) + 2 * _PictureBoxSpacing > this._PanelWidth - MainForm.PANEL_PICTURE_BOXES_MARGIN)
             {
                 // This stores the count that includes the box causing the wrap.
                 this._MainForm.CurrentNumberOfIconsPerLine = this._IconsInCurrentLine;
@@ -205,7 +198,7 @@ namespace IconViewer.Worker
                 this._PosLeft = 0;
                 this._PosTop = this._PosTop + this._DisplaySize + this._PictureBoxSpacing * 4;
 
-                fres = new System.Drawing.Point(this._PosLeft + this._PictureBoxSpacing * 2, this._PosTop + this._PictureBoxSpacing * 2);
+                position = new System.Drawing.Point(this._PosLeft + this._PictureBoxSpacing * 2, this._PosTop + this._PictureBoxSpacing * 2);
                 this._PosLeft = this._PosLeft + this._DisplaySize + this._PictureBoxSpacing * 4;
 
                 // The wrapped box is the first in the new row.
@@ -213,11 +206,11 @@ namespace IconViewer.Worker
             }
             else
             {
-                fres = new System.Drawing.Point(this._PosLeft + this._PictureBoxSpacing * 2, this._PosTop + this._PictureBoxSpacing * 2);
+                position = new System.Drawing.Point(this._PosLeft + this._PictureBoxSpacing * 2, this._PosTop + this._PictureBoxSpacing * 2);
                 this._PosLeft = this._PosLeft + this._DisplaySize + this._PictureBoxSpacing * 4;
             }
 
-            return fres;
+            return position;
         }
     }
 }
