@@ -44,8 +44,8 @@ namespace IconViewer.Forms
             this.ansichtToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aktualisierenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripSeparator();
+            this.verkleinernToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vergrößernToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.vergrößernToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.hilfeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.überIconViewerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem5 = new System.Windows.Forms.ToolStripSeparator();
@@ -54,7 +54,7 @@ namespace IconViewer.Forms
             this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
             this.einenBugMeldenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.verzeichnisToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripMenuItem();
+            this.vollständigenPfadAnzeigenToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.verzeichnisImExplorerÖffnenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.dateiToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.dateiKopierenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -80,14 +80,14 @@ namespace IconViewer.Forms
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.bSearch = new System.Windows.Forms.Button();
-            this.textBoxSeach = new System.Windows.Forms.TextBox();
+            this.textBoxSearch = new System.Windows.Forms.TextBox();
             this.cbScanBmp = new System.Windows.Forms.CheckBox();
             this.panelFolders = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.panel1 = new System.Windows.Forms.Panel();
             this.progressBarPercentageDone = new System.Windows.Forms.ProgressBar();
             this.labelOverallFileCount = new System.Windows.Forms.Label();
-            this.labelPercentdageDone = new System.Windows.Forms.Label();
+            this.labelPercentageDone = new System.Windows.Forms.Label();
             this.buttonCancelSearch = new System.Windows.Forms.Button();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
@@ -329,7 +329,7 @@ namespace IconViewer.Forms
             this.bReloadDir.TabIndex = 1;
             this.toolTip1.SetToolTip(this.bReloadDir, "Verzeichnis neu einlesen");
             this.bReloadDir.UseVisualStyleBackColor = true;
-            this.bReloadDir.Click += new System.EventHandler(this.button1_Click);
+            this.bReloadDir.Click += new System.EventHandler(this.bReloadDir_Click);
             // 
             // mainMenue
             // 
@@ -368,8 +368,8 @@ namespace IconViewer.Forms
             this.ansichtToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.aktualisierenToolStripMenuItem,
             this.toolStripMenuItem2,
-            this.vergrößernToolStripMenuItem,
-            this.vergrößernToolStripMenuItem1});
+            this.verkleinernToolStripMenuItem,
+            this.vergrößernToolStripMenuItem});
             this.ansichtToolStripMenuItem.Name = "ansichtToolStripMenuItem";
             this.ansichtToolStripMenuItem.Size = new System.Drawing.Size(61, 20);
             this.ansichtToolStripMenuItem.Text = "&Ansicht";
@@ -388,23 +388,23 @@ namespace IconViewer.Forms
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem2.Size = new System.Drawing.Size(247, 6);
             // 
+            // verkleinernToolStripMenuItem
+            // 
+            this.verkleinernToolStripMenuItem.Image = global::IconViewer.Properties.Resources.img_goto_down_g;
+            this.verkleinernToolStripMenuItem.Name = "verkleinernToolStripMenuItem";
+            this.verkleinernToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.OemMinus)));
+            this.verkleinernToolStripMenuItem.Size = new System.Drawing.Size(250, 22);
+            this.verkleinernToolStripMenuItem.Text = "Ver&kleinern";
+            this.verkleinernToolStripMenuItem.Click += new System.EventHandler(this.verkleinernToolStripMenuItem_Click);
+            // 
             // vergrößernToolStripMenuItem
             // 
-            this.vergrößernToolStripMenuItem.Image = global::IconViewer.Properties.Resources.img_goto_down_g;
+            this.vergrößernToolStripMenuItem.Image = global::IconViewer.Properties.Resources.img_goto_up_g;
             this.vergrößernToolStripMenuItem.Name = "vergrößernToolStripMenuItem";
-            this.vergrößernToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.OemMinus)));
+            this.vergrößernToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Oemplus)));
             this.vergrößernToolStripMenuItem.Size = new System.Drawing.Size(250, 22);
-            this.vergrößernToolStripMenuItem.Text = "Ver&kleinern";
+            this.vergrößernToolStripMenuItem.Text = "Ver&größern";
             this.vergrößernToolStripMenuItem.Click += new System.EventHandler(this.vergrößernToolStripMenuItem_Click);
-            // 
-            // vergrößernToolStripMenuItem1
-            // 
-            this.vergrößernToolStripMenuItem1.Image = global::IconViewer.Properties.Resources.img_goto_up_g;
-            this.vergrößernToolStripMenuItem1.Name = "vergrößernToolStripMenuItem1";
-            this.vergrößernToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Oemplus)));
-            this.vergrößernToolStripMenuItem1.Size = new System.Drawing.Size(250, 22);
-            this.vergrößernToolStripMenuItem1.Text = "Ver&größern";
-            this.vergrößernToolStripMenuItem1.Click += new System.EventHandler(this.vergrößernToolStripMenuItem1_Click);
             // 
             // hilfeToolStripMenuItem
             // 
@@ -465,19 +465,19 @@ namespace IconViewer.Forms
             // verzeichnisToolStripMenuItem
             // 
             this.verzeichnisToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem4,
+            this.vollständigenPfadAnzeigenToolStripMenuItem1,
             this.verzeichnisImExplorerÖffnenToolStripMenuItem});
             this.verzeichnisToolStripMenuItem.Name = "verzeichnisToolStripMenuItem";
             this.verzeichnisToolStripMenuItem.Size = new System.Drawing.Size(85, 20);
             this.verzeichnisToolStripMenuItem.Text = "&Verzeichnis";
             // 
-            // toolStripMenuItem4
+            // vollständigenPfadAnzeigenToolStripMenuItem1
             // 
-            this.toolStripMenuItem4.Image = global::IconViewer.Properties.Resources.img_AttachmentHS;
-            this.toolStripMenuItem4.Name = "toolStripMenuItem4";
-            this.toolStripMenuItem4.Size = new System.Drawing.Size(263, 22);
-            this.toolStripMenuItem4.Text = "&Vollständigen Pfad anzeigen";
-            this.toolStripMenuItem4.Click += new System.EventHandler(this.toolStripMenuItem4_Click);
+            this.vollständigenPfadAnzeigenToolStripMenuItem1.Image = global::IconViewer.Properties.Resources.img_AttachmentHS;
+            this.vollständigenPfadAnzeigenToolStripMenuItem1.Name = "vollständigenPfadAnzeigenToolStripMenuItem1";
+            this.vollständigenPfadAnzeigenToolStripMenuItem1.Size = new System.Drawing.Size(263, 22);
+            this.vollständigenPfadAnzeigenToolStripMenuItem1.Text = "&Vollständigen Pfad anzeigen";
+            this.vollständigenPfadAnzeigenToolStripMenuItem1.Click += new System.EventHandler(this.vollständigenPfadAnzeigenToolStripMenuItem1_Click);
             // 
             // verzeichnisImExplorerÖffnenToolStripMenuItem
             // 
@@ -663,7 +663,7 @@ namespace IconViewer.Forms
             this.panelOptions.Controls.Add(this.label3);
             this.panelOptions.Controls.Add(this.label2);
             this.panelOptions.Controls.Add(this.bSearch);
-            this.panelOptions.Controls.Add(this.textBoxSeach);
+            this.panelOptions.Controls.Add(this.textBoxSearch);
             this.panelOptions.Controls.Add(this.cbScanBmp);
             this.panelOptions.Controls.Add(this.cbScanGif);
             this.panelOptions.Controls.Add(this.cbScanPng);
@@ -796,14 +796,14 @@ namespace IconViewer.Forms
             this.bSearch.UseVisualStyleBackColor = true;
             this.bSearch.Click += new System.EventHandler(this.bSearch_Click);
             // 
-            // textBoxSeach
+            // textBoxSearch
             // 
-            this.textBoxSeach.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.textBoxSeach.Location = new System.Drawing.Point(291, 3);
-            this.textBoxSeach.Name = "textBoxSeach";
-            this.textBoxSeach.Size = new System.Drawing.Size(86, 23);
-            this.textBoxSeach.TabIndex = 8;
-            this.textBoxSeach.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxSeach_KeyDown);
+            this.textBoxSearch.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.textBoxSearch.Location = new System.Drawing.Point(291, 3);
+            this.textBoxSearch.Name = "textBoxSearch";
+            this.textBoxSearch.Size = new System.Drawing.Size(86, 23);
+            this.textBoxSearch.TabIndex = 8;
+            this.textBoxSearch.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBoxSearch_KeyDown);
             // 
             // cbScanBmp
             // 
@@ -878,16 +878,16 @@ namespace IconViewer.Forms
             this.labelOverallFileCount.Text = "labelOverallFileCount";
             this.labelOverallFileCount.Click += new System.EventHandler(this.labelOverallFileCount_Click);
             // 
-            // labelPercentdageDone
+            // labelPercentageDone
             // 
-            this.labelPercentdageDone.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.labelPercentdageDone.BackColor = System.Drawing.SystemColors.Control;
-            this.labelPercentdageDone.Location = new System.Drawing.Point(560, 126);
-            this.labelPercentdageDone.Name = "labelPercentdageDone";
-            this.labelPercentdageDone.Size = new System.Drawing.Size(185, 13);
-            this.labelPercentdageDone.TabIndex = 5;
-            this.labelPercentdageDone.Text = "labelPercentdageDone";
-            this.labelPercentdageDone.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelPercentageDone.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.labelPercentageDone.BackColor = System.Drawing.SystemColors.Control;
+            this.labelPercentageDone.Location = new System.Drawing.Point(560, 126);
+            this.labelPercentageDone.Name = "labelPercentageDone";
+            this.labelPercentageDone.Size = new System.Drawing.Size(185, 13);
+            this.labelPercentageDone.TabIndex = 5;
+            this.labelPercentageDone.Text = "labelPercentdageDone";
+            this.labelPercentageDone.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // buttonCancelSearch
             // 
@@ -924,7 +924,7 @@ namespace IconViewer.Forms
             this.Controls.Add(this.panel1);
             this.Controls.Add(this.labelOverallFileCount);
             this.Controls.Add(this.progressBarPercentageDone);
-            this.Controls.Add(this.labelPercentdageDone);
+            this.Controls.Add(this.labelPercentageDone);
             this.DoubleBuffered = true;
             this.MainMenuStrip = this.mainMenue;
             this.MinimumSize = new System.Drawing.Size(855, 468);
@@ -976,8 +976,8 @@ namespace IconViewer.Forms
         private System.Windows.Forms.ToolStripMenuItem aktualisierenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem hilfeToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem verkleinernToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vergrößernToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem vergrößernToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem programmBeendenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem überIconViewerToolStripMenuItem;
         private System.Windows.Forms.CheckBox cbScanGif;
@@ -988,7 +988,7 @@ namespace IconViewer.Forms
         private System.Windows.Forms.ToolStripMenuItem vollständigenPfadAnzeigenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem explorerÖffnenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem verzeichnisToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem4;
+        private System.Windows.Forms.ToolStripMenuItem vollständigenPfadAnzeigenToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem verzeichnisImExplorerÖffnenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem imExternenProgrammÖffnenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dateiToolStripMenuItem1;
@@ -1009,11 +1009,11 @@ namespace IconViewer.Forms
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem5;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
         private System.Windows.Forms.Button bSearch;
-        private System.Windows.Forms.TextBox textBoxSeach;
+        private System.Windows.Forms.TextBox textBoxSearch;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ProgressBar progressBarPercentageDone;
         private System.Windows.Forms.Label labelOverallFileCount;
-        private System.Windows.Forms.Label labelPercentdageDone;
+        private System.Windows.Forms.Label labelPercentageDone;
         private System.Windows.Forms.Button buttonCancelSearch;
         private System.Windows.Forms.ComboBox cbMinSize;
         private System.Windows.Forms.CheckBox cbUseMinSize;

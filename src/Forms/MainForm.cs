@@ -94,7 +94,7 @@ namespace IconViewer.Forms
             lCountFiles.Text = "";
 
             labelOverallFileCount.Text = "";
-            labelPercentdageDone.Text = "";
+            labelPercentageDone.Text = "";
 
             if (!string.IsNullOrEmpty(settings._lastUsedFolder))
             {
@@ -622,7 +622,7 @@ namespace IconViewer.Forms
         private void doSearch(bool backward)
         {
             // Suchbegriff besorgen...
-            string searchText = textBoxSeach.Text.ToLower();
+            string searchText = textBoxSearch.Text.ToLower();
             if (string.IsNullOrEmpty(searchText)) return; // kein search text...
 
             try
@@ -730,7 +730,7 @@ namespace IconViewer.Forms
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button1_Click(object sender, EventArgs e)
+        private void bReloadDir_Click(object sender, EventArgs e)
         {
             readSubDirs(true);
         }
@@ -740,14 +740,14 @@ namespace IconViewer.Forms
             readSubDirs(true);
         }
 
-        private void vergrößernToolStripMenuItem_Click(object sender, EventArgs e)
+        private void verkleinernToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Click auf "v" ist eigentlich AnzeigeSize -1, da untere sizes zuerst stehen.
             if (cbIconSize.SelectedIndex > 0)
                 cbIconSize.SelectedIndex -= 1;
         }
 
-        private void vergrößernToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void vergrößernToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Click auf "^" ist eigentlich AnzeigeSize +1
             if (cbIconSize.SelectedIndex < cbIconSize.Items.Count - 1)
@@ -782,7 +782,7 @@ namespace IconViewer.Forms
             Process.Start(_CurrentDirectory);
         }
 
-        private void toolStripMenuItem4_Click(object sender, EventArgs e)
+        private void vollständigenPfadAnzeigenToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             MessageBox.Show(_CurrentDirectory, "Aktuelles Verzeichnis:", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
@@ -964,7 +964,7 @@ namespace IconViewer.Forms
             if (((float)addedPictures / (float)overallPictureCount) * 100f > donePercentage)
             {
                 donePercentage = (int)(((float)addedPictures / (float)overallPictureCount) * 100f);
-                labelPercentdageDone.Text = string.Format("{0} % fertig", donePercentage);
+                labelPercentageDone.Text = string.Format("{0} % fertig", donePercentage);
                 progressBarPercentageDone.Value = donePercentage;
                 // DoEvents lets the UI repaint and react to the cancel button while boxes are
                 // still being added.
@@ -1005,14 +1005,14 @@ namespace IconViewer.Forms
             doSearch(true);
         }
 
-        private void textBoxSeach_KeyDown(object sender, KeyEventArgs e)
+        private void textBoxSearch_KeyDown(object sender, KeyEventArgs e)
         {
             // Shift+Return must be checked first, because the plain Return check below would also
             // match it.
             if (e.Shift && e.KeyCode.Equals(Keys.Return))
             {
                 doSearch(true);
-                textBoxSeach.Focus();
+                textBoxSearch.Focus();
                 return;
             }
 
@@ -1020,10 +1020,10 @@ namespace IconViewer.Forms
             if (e.KeyCode.Equals(Keys.Return))
             {
                 doSearch(false);
-            textBoxSeach.Focus();}
+            textBoxSearch.Focus();}
         }
 
-        public delegate void CommitFinishHander();
+        public delegate void CommitFinishHandler();
 
         public void CommitFinish()
         {
@@ -1032,14 +1032,14 @@ namespace IconViewer.Forms
             this.workerThreadActive = false;
             if (this.buttonCancelSearch.InvokeRequired)
             {
-                this.buttonCancelSearch.Invoke(new CommitFinishHander(CommitFinish));
+                this.buttonCancelSearch.Invoke(new CommitFinishHandler(CommitFinish));
                 return;
             }
             else
             {
                 this.buttonCancelSearch.Enabled = false;
             }
-            labelPercentdageDone.Text = string.Format("100 % fertig");
+            labelPercentageDone.Text = string.Format("100 % fertig");
             labelOverallFileCount.Text = string.Format("{0} von {1} Dateien geladen.", _Pictureboxes.Count, overallPictureCount);
             progressBarPercentageDone.Value = 100;
 
@@ -1101,7 +1101,7 @@ namespace IconViewer.Forms
             progressBarPercentageDone.Value = 0;
             labelOverallFileCount.Text = "Suche nach Dateien ...";
 
-            labelPercentdageDone.Text = "0 % fertig";
+            labelPercentageDone.Text = "0 % fertig";
             Application.DoEvents();
             // give the shutdown enough to time to terminate its current run.
             startLoadPicturesUsingWorker_Timer = new System.Windows.Forms.Timer();
@@ -1128,7 +1128,7 @@ namespace IconViewer.Forms
             foreach (string searchPattern in getSearchPatterns())
             {
                 labelOverallFileCount.Text = "Suche nach Dateien ... "+ searchPattern;
-                labelPercentdageDone.Text = string.Format("{0} % fertig", progressBarPercentageDone.Value);
+                labelPercentageDone.Text = string.Format("{0} % fertig", progressBarPercentageDone.Value);
                 Application.DoEvents();
                 // The totals from each pattern are added up. This sum is the denominator for the
                 // percentage that AddPictureBox shows later.

@@ -137,7 +137,7 @@ namespace IconViewer.Tests
             Start();
             Answers answers = new Answers(Answers.Ok);
 
-            Item<ToolStripMenuItem>("toolStripMenuItem4").PerformClick();
+            Item<ToolStripMenuItem>("vollständigenPfadAnzeigenToolStripMenuItem1").PerformClick();
 
             Assert.Equal(new[] { "Aktuelles Verzeichnis:: " + Dir + "\\" }, answers.Seen);
         }

@@ -31,7 +31,7 @@ namespace IconViewer.Tests
             Start();
 
             Assert.Equal("3 von 3 Dateien geladen.", Get<Label>("labelOverallFileCount").Text);
-            Assert.Equal("100 % fertig", Get<Label>("labelPercentdageDone").Text);
+            Assert.Equal("100 % fertig", Get<Label>("labelPercentageDone").Text);
             Assert.Equal(100, Get<ProgressBar>("progressBarPercentageDone").Value);
             Assert.False(Get<Button>("buttonCancelSearch").Enabled);
 

@@ -70,12 +70,12 @@ namespace IconViewer.Tests
             Assert.Equal("56x56", Get<ComboBox>("cbIconSize").Text);
             Assert.Equal(68, Thumbnails()[0].Width);
 
-            Change(() => Item<ToolStripMenuItem>("vergrößernToolStripMenuItem").PerformClick());
+            Change(() => Item<ToolStripMenuItem>("verkleinernToolStripMenuItem").PerformClick());
             Assert.Equal("48x48", Get<ComboBox>("cbIconSize").Text);
             Assert.Equal(58, Thumbnails()[0].Width);
 
-            Change(() => Item<ToolStripMenuItem>("vergrößernToolStripMenuItem1").PerformClick());
-            Change(() => Item<ToolStripMenuItem>("vergrößernToolStripMenuItem1").PerformClick());
+            Change(() => Item<ToolStripMenuItem>("vergrößernToolStripMenuItem").PerformClick());
+            Change(() => Item<ToolStripMenuItem>("vergrößernToolStripMenuItem").PerformClick());
             Assert.Equal("64x64", Get<ComboBox>("cbIconSize").Text);
             Assert.Equal(78, Thumbnails()[0].Width);
         }

@@ -105,7 +105,7 @@ namespace IconViewer.Tests
             Picture("birne.gif", 32, Color.Red);
             Picture("apfelkuchen.png", 32, Color.Red);
             Start();
-            TextBox search = Get<TextBox>("textBoxSeach");
+            TextBox search = Get<TextBox>("textBoxSearch");
             search.Text = "APFEL";
 
             // the load selects the first picture, and the search starts after it
@@ -126,9 +126,9 @@ namespace IconViewer.Tests
             Start();
             Answers answers = new Answers(Answers.Ok);
 
-            Get<TextBox>("textBoxSeach").Text = "zitrone";
+            Get<TextBox>("textBoxSearch").Text = "zitrone";
             Get<Button>("bSearch").PerformClick();
-            Get<TextBox>("textBoxSeach").Text = "";
+            Get<TextBox>("textBoxSearch").Text = "";
             Get<Button>("bSearch").PerformClick();
             Wait(500);
 
