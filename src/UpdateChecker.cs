@@ -38,11 +38,11 @@ namespace IconViewer
                 {
                     SilentUpdateThread silentUpdThread = new SilentUpdateThread(dlp);
 
-                    Thread mondaemon = new Thread(new ThreadStart(silentUpdThread.step1));
+                    Thread updateThread = new Thread(new ThreadStart(silentUpdThread.step1));
                     
                     // The thread is left as a foreground thread, so the process stays alive until
                     // step1 returns even if the main window has closed.
-                    mondaemon.Start();
+                    updateThread.Start();
 
                 }
                 catch (Exception)

@@ -386,13 +386,8 @@ namespace IconViewer.Forms
                     }
                     catch (Exception)
                     {
-                        try
-                        {
-                            using (Icon icoICO = Icon.ExtractAssociatedIcon(filename))
-                                lSelPicSize.Text = string.Format("{0}x{1}", icoICO.Width, icoICO.Height);
-                        }
-                        catch (Exception)
-                        { throw; }
+                        using (Icon icoICO = Icon.ExtractAssociatedIcon(filename))
+                            lSelPicSize.Text = string.Format("{0}x{1}", icoICO.Width, icoICO.Height);
                     }
                 }
                 else
@@ -961,9 +956,9 @@ namespace IconViewer.Forms
             // The label and bar are only updated when the whole-number percentage rises. For
             // example, 7 of 20 files gives 35 %, and the next update comes at 8 of 20 = 40 %. This
             // limits the number of repaints and DoEvents calls.
-            if (((float)addedPictures / (float)overallPictureCount) * 100f > donePercentage)
+            if (((float)addedPictures / overallPictureCount) * 100f > donePercentage)
             {
-                donePercentage = (int)(((float)addedPictures / (float)overallPictureCount) * 100f);
+                donePercentage = (int)(((float)addedPictures / overallPictureCount) * 100f);
                 labelPercentageDone.Text = string.Format("{0} % fertig", donePercentage);
                 progressBarPercentageDone.Value = donePercentage;
                 // DoEvents lets the UI repaint and react to the cancel button while boxes are
@@ -1039,7 +1034,7 @@ namespace IconViewer.Forms
             {
                 this.buttonCancelSearch.Enabled = false;
             }
-            labelPercentageDone.Text = string.Format("100 % fertig");
+            labelPercentageDone.Text = "100 % fertig";
             labelOverallFileCount.Text = string.Format("{0} von {1} Dateien geladen.", _Pictureboxes.Count, overallPictureCount);
             progressBarPercentageDone.Value = 100;
 
